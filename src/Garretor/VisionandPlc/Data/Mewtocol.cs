@@ -1,0 +1,3 @@
+namespace Garretor.VisionandPlc.Data
+{
+}

@@ -72,8 +72,8 @@ namespace PellaRo
         [Description("识别码")]
         public uint mark;
         /// <summary>
-        /// cmp_src takes a YKM_AxisCmpType value: 0 compares against the actual position, 1 against
-        /// the planned position.
+        /// cmp_src takes a YKM_AxisCmpType value: 0 compares against the planned position, 1 against
+        /// the actual position.
         /// </summary>
         [Description("规划位置或实际位置选择")]
         public YKM_AxisCmpType cmp_src;
@@ -659,87 +659,8 @@ namespace PellaRo
     };
 
 
-    /// <summary>
-    /// CNC开关量类型
-    /// </summary>
-    public enum YKM_CNC_BOOLType : int
-    {
-        /// <summary>
-        /// 关闭
-        /// </summary>
-        [Description("关闭")]
-        YKM_CNC_BOOL_OFF,
-        /// <summary>
-        /// 开启
-        /// </summary>
-        [Description("开启")]
-        YKM_CNC_BOOL_ON,
-        /// <summary>
-        /// 使用配置中的值
-        /// </summary>
-        [Description("使用配置中的值")]
-        YKM_CNC_BOOL_USE_CFG
-
-    }
 
 
-
-    /// <summary>
-    /// 变加速监控类型
-    /// </summary>
-    public enum YKM_CNC_CheckJerkType : int
-    {
-        /// <summary>
-        /// 关闭变加速监控
-        /// </summary>
-        [Description("关闭变加速监控")]
-        YKM_CNC_WARNING_NONE,
-        /// <summary>
-        /// 减速
-        /// </summary>
-        [Description("减速")]
-        YKM_CNC_WARNING_DECEL,
-        /// <summary>
-        /// 停止
-        /// </summary>
-        [Description("停止")]
-        YKM_CNC_WARNING_STOP,
-        /// <summary>
-        /// 报警停止
-        /// </summary>
-        [Description("报警停止")]
-        YKM_CNC_WARNING_ALARM_STOP,
-        /// <summary>
-        /// 使用配置
-        /// </summary>
-        [Description("使用配置")]
-        YKM_CNC_WARNING_USE_CFG
-
-
-    }
-    /// <summary>
-    /// 光滑运动段类型
-    /// </summary>
-    public enum YKM_HSC_CirMode : int
-    {
-        /// <summary>
-        /// 短圆弧
-        /// </summary>
-        [Description("短圆弧")]
-        YKM_CNC_CIR_MODE_SHORT,
-        /// <summary>
-        /// 长圆弧
-        /// </summary>
-        [Description("长圆弧")]
-        YKM_CNC_CIR_MODE_LONG,
-        /// <summary>
-        /// 使用配置
-        /// </summary>
-        [Description("使用配置")]
-        YKM_CNC_CIR_MODE_USE_CFG
-
-
-    }
     /// <summary>
     /// The four enum fields come first (16 bytes), then eleven doubles. cir_long_length only
     /// applies when cir_mode is 1; its label says cir_mode=2, but in this enum 2 is USE_CFG.
@@ -851,55 +772,6 @@ namespace PellaRo
     }
 
 
-    /// <summary>
-    /// 位置比较输出模式
-    /// </summary>
-    public enum YKM_CrdCompareMode : int
-    {
-        /// <summary>
-        /// 规划单位位置
-        /// </summary>
-        [Description("规划单位位置")]
-        YKM_CRD_COMPARE_MODE_UNIT = 0,
-        /// <summary>
-        /// 设定脉冲时间
-        /// </summary>
-        [Description("设定脉冲时间")]
-        YKM_CRD_COMPARE_MODE_TIME = 1,
-        /// <summary>
-        /// 规划脉冲位置
-        /// </summary>
-        [Description("规划脉冲位置")]
-        YKM_CRD_COMPARE_MODE_PLS_COUNT = 2,
-        /// <summary>
-        /// 0.00001倍速比较
-        /// </summary>
-        [Description("0.00001倍速比较")]
-        YKM_CRD_COMPARE_MODE_RATE = 3,
-        /// <summary>
-        /// 反馈单位位置，0.01mm
-        /// </summary>
-        [Description("反馈单位位置")]
-        YKM_CRD_COMPARE_MODE_ACTUAL_UNIT
-
-
-    }
-    /// <summary>
-    /// 比较类型选择
-    /// </summary>
-    public enum YKM_AxisCmpType : int
-    {
-        /// <summary>
-        /// 实际位置
-        /// </summary>
-        [Description("实际位置")]
-        YKM_AXIS_CMP_ACT,
-        /// <summary>
-        /// 规划位置
-        /// </summary>
-        [Description("规划位置")]
-        YKM_AXIS_CMP_CMD
-    }
     /// <summary>
     /// Layout: six 4-byte fields (24 bytes), then five doubles, then span, mark, cmp_src and eight
     /// reserved uints, then six reserved doubles.

@@ -1,4 +1,3 @@
-using YKNC;
 
 namespace PellaRo
 {

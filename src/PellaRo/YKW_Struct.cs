@@ -324,22 +324,6 @@ namespace PellaRo
 		[Description("5阶S形(未实现)")] YKM_MOTION_CURVE_SP = 1,
     };
 
-    public enum YKM_LiftingIncType : int
-    {
-        [Description("绝对")] YKM_LIFT_INC_ABS = 0,
-        /// <summary>
-        /// Named with DIR although it belongs to the increment type; its value is 1 and it means a
-        /// relative lift.
-        /// </summary>
-        [Description("相对")] YKM_LIFT_DIR_REL
-    };
-
-    public enum YKM_LiftingDirType : int
-    {
-        [Description("正向")] YKM_LIFT_DIR_UP = 0,
-        [Description("负向")] YKM_LIFT_DIR_DOWN
-    };
-
 	public struct YKM_HardLimitEnable
 	{
         [Description("正向硬限位")] public uint enable_positive;  //硬限位是否启用

@@ -946,27 +946,6 @@ namespace PellaRo
         public UInt32 res16;//!<保留
     }
 
-    public enum YKM_FixStopKeepMode//力控停止保持方式
-    {
-        [Description("CNC")]
-        YKM_FIXSTOP_KEEP_CNC = 0,//!<CNC
-        [Description("API控制")]
-        YKM_FIXSTOP_KEEP_API = 1//!<API控制
-    }
-    /// <summary>
-    /// NONE (0) is what a zero-initialised value reads as. It does not mean a stop has succeeded.
-    /// </summary>
-    public enum YKM_FixStopStatus//停止状态
-    {
-        [Description("无效选项")]
-        YKM_FIXSTOP_STATUS_NONE = 0,//!<无效选项
-        [Description("力控停止中")]
-        YKM_FIXSTOP_STATUS_WORK = 1,//!<力控停止中
-        [Description("力保持")]
-        YKM_FIXSTOP_STATUS_KEEP = 2,//!<力保持
-        [Description("力控停止失败")]
-        YKM_FIXSTOP_STATUS_FAIL = 3//!<力控停止失败
-    }
     public struct YKM_FollowUgConfig//UG卡跟随配置
     {
         [Description("跟随曲线类型")]

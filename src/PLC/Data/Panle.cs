@@ -1,4 +1,4 @@
-using PLC.Data.Main.BaseStructure;
+using static PLC.Data.Main.BaseStructure;
 using System.Drawing;
 using System.Runtime.InteropServices;
 

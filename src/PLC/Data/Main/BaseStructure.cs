@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using MessageBox = System.Windows.Forms;
 namespace PLC.Data.Main
 {
     /// <summary>
@@ -115,7 +116,9 @@ namespace PLC.Data.Main
             }
             public void Dec(ushort Value = 1)
             {
-                Addr -= Value * 0.01;
+                // Goes through the flat bit number, so a borrow takes the previous channel's top
+                // bit. For example, 4.00 minus 1 becomes 3.07.
+                Addr = No_To_Addr((ushort)(Addr_To_No(Addr) - Value));
             }
             public static double Add(double Addr, ushort No)
             {
@@ -202,7 +205,7 @@ namespace PLC.Data.Main
             }
             public void Dec(ushort Value = 1)
             {
-                Addr -= Value * 0.01;
+                Addr = No_To_Addr(Addr_To_No(Addr) - Value);
             }
             public static double Add(double Addr, ushort No)
             {
@@ -1972,6 +1975,42 @@ namespace PLC.Data.Main
             public fixed short S[1];
             [FieldOffset(0)]
             public fixed ushort U[1];
+            /// <summary>
+            /// 设置该共享内存的地址数据
+            /// </summary>
+            /// <param name="index">0-15</param>
+            public bool this[int index]
+            {
+                get
+                {
+                    if (index >= 0 && index <= 15)
+                        return Convert.ToBoolean(U[0] & (1 << index));
+                    else
+                        throw new Exception("index不在0-15范围内");
+                }
+                set
+                {
+                    if (index >= 0 && index <= 15)
+                    {
+                        if (value)
+                            U[0] |= (ushort)(1 << index);      // 设置某一位
+                        else
+                            U[0] &= (ushort)(~(1 << index));   // 清除某一位
+                    }
+                    else
+                        throw new Exception("index不在0-15范围内");
+                }
+            }
+            /// <summary>
+            /// D, L and F span this word and the next one; ULng, Lng and DF span this word and the
+            /// three after it. They read the shared memory in place, so the struct stays 2 bytes.
+            /// </summary>
+            public uint D { get { fixed (ushort* p = U) return *(uint*)p; } set { fixed (ushort* p = U) *(uint*)p = value; } }
+            public int L { get { fixed (ushort* p = U) return *(int*)p; } set { fixed (ushort* p = U) *(int*)p = value; } }
+            public float F { get { fixed (ushort* p = U) return *(float*)p; } set { fixed (ushort* p = U) *(float*)p = value; } }
+            public ulong ULng { get { fixed (ushort* p = U) return *(ulong*)p; } set { fixed (ushort* p = U) *(ulong*)p = value; } }
+            public long Lng { get { fixed (ushort* p = U) return *(long*)p; } set { fixed (ushort* p = U) *(long*)p = value; } }
+            public double DF { get { fixed (ushort* p = U) return *(double*)p; } set { fixed (ushort* p = U) *(double*)p = value; } }
         }
         /// <summary>
         /// 32位数据结构体
@@ -2052,6 +2091,10 @@ namespace PLC.Data.Main
             /// 计算是否完成
             /// </summary>
             public bool IsCalculateComplete;
+            public void Init()
+            {
+                this = new CCDPosition();
+            }
         }
         /// <summary>
         /// 计数器结构体

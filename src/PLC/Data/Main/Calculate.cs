@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using PLC;
-using PLC.CommonData;
 
 namespace PLC.Data.Main
 {

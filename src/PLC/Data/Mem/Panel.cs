@@ -1,5 +1,5 @@
 using System;
-using PLC.Data.Main.BaseStructure;
+using static PLC.Data.Main.BaseStructure;
 using static PLC.Data.Main.BaseStructure.UnitObject_Base;
 
 namespace PLC.Data.Mem

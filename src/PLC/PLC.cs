@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.MemoryMappedFiles;
+using PLC.Data.Mem;
 using static PLC.Data.Main.BaseStructure;
 
 namespace PLC
@@ -26,6 +27,21 @@ namespace PLC
         public const int DTCount = 10000;
 
         /// <summary>
+        /// 传感器数量
+        /// </summary>
+        public const int SensorCount = 500;
+        /// <summary>
+        /// 产品对象数量
+        /// </summary>
+        public const int PanelObjectCount = 100;
+        /// <summary>
+        /// 定时器数量; the timers from InternalTimStart on are the runtime's own, the ones before it
+        /// are left for the application.
+        /// </summary>
+        public const int TimCount = 2000;
+        public const uint InternalTimStart = 1000;
+
+        /// <summary>
         /// True while the PLC runtime runs, from a successful Init on.
         /// </summary>
         public static bool PLCRun;
@@ -33,6 +49,35 @@ namespace PLC
         /// D区
         /// </summary>
         public static PlcBase<Bit16_Base> DTBase;
+        public static PlcBase<Sensor_Base> SensorBase;
+        public static PlcBase<PanelObject_Base> PanelObjectBase;
+        public static PlcBase<Time_Base> TimBase;
+        /// <summary>
+        /// 定时器
+        /// </summary>
+        public static Timer[] T;
+        /// <summary>
+        /// The next internal timer that Sensor.Ex takes; Scan sets it back to InternalTimStart.
+        /// </summary>
+        public static uint InternalTimAddr = InternalTimStart;
+        /// <summary>
+        /// Set while the runtime's own code drives its internal timers.
+        /// </summary>
+        public static bool Tim_Internal;
+        /// <summary>
+        /// The machine's unit objects, each with its panels; the application builds them.
+        /// </summary>
+        public static UnitObject[] UnitObj;
+
+        /// <summary>
+        /// One PLC scan: the internal timers are handed out again from the first one, then the
+        /// application's program runs. Call it once per cycle.
+        /// </summary>
+        public static void Scan(Action Program)
+        {
+            InternalTimAddr = InternalTimStart;
+            Program();
+        }
 
         /// <summary>
         /// Maps the PLC's memory blocks under MemoryType and ProcessName. Returns "OK", or the
@@ -45,6 +90,12 @@ namespace PLC
             {
                 Console.WriteLine("PLC--Init");
                 DTBase = new PlcBase<Bit16_Base>(MemoryType, ProcessName, "DT", DTCount, IsMaster, false);
+                SensorBase = new PlcBase<Sensor_Base>(MemoryType, ProcessName, "Sensor", SensorCount, IsMaster, false);
+                PanelObjectBase = new PlcBase<PanelObject_Base>(MemoryType, ProcessName, "PanelObject", PanelObjectCount, IsMaster, false);
+                TimBase = new PlcBase<Time_Base>(MemoryType, ProcessName, "Tim", TimCount, IsMaster, false);
+                T = new Timer[TimCount];
+                for (int i = 0; i < TimCount; i++)
+                    T[i] = new Timer(i);
                 PLCRun = true;
                 return "OK";
             }

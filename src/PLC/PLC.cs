@@ -123,8 +123,6 @@ namespace PLC
     public unsafe class PlcBase<T> where T : unmanaged
     {
         public static readonly string Folder = Path.Combine(Path.GetTempPath(), "PLC");
-        public readonly string Name;
-        public readonly int Count;
         public readonly T* Bit_Base;
         readonly MemoryMappedFile Map;
         readonly MemoryMappedViewAccessor View;
@@ -133,14 +131,13 @@ namespace PLC
         /// <param name="IsSave">true: the content is kept; false: a master starts the block zeroed</param>
         public PlcBase(ShareMemoryType MemoryType, string ProcessName, string Name, int Count, bool IsMaster, bool IsSave)
         {
-            this.Name = MemoryType + "_" + ProcessName + "_" + Name;
-            this.Count = Count;
+            string BlockName = MemoryType + "_" + ProcessName + "_" + Name;
             long Size = (long)sizeof(T) * Count;
-            string FilePath = Path.Combine(Folder, this.Name);
+            string FilePath = Path.Combine(Folder, BlockName);
             if (IsMaster)
                 Directory.CreateDirectory(Folder);
             else if (!File.Exists(FilePath))
-                throw new FileNotFoundException("共享内存" + this.Name + "不存在，需先由主站创建", FilePath);
+                throw new FileNotFoundException("共享内存" + BlockName + "不存在，需先由主站创建", FilePath);
             Map = MemoryMappedFile.CreateFromFile(FilePath, FileMode.OpenOrCreate, null, Size, MemoryMappedFileAccess.ReadWrite);
             View = Map.CreateViewAccessor(0, Size);
             byte* Ptr = null;

@@ -16,7 +16,7 @@ namespace PellaRo
         /// ByValArray inlines exactly SizeConst elements, so the first axis_num entries are the
         /// axes in use. axis_num should stay at or below 32.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.U4)]
         [Description("轴序号列表")]
         public uint[] axis_list;	//轴序号列表
         [Description("插补模式指定")]
@@ -35,7 +35,7 @@ namespace PellaRo
         /// Each entry should pair with the axis at the same index in axis_list, up to axis_num
         /// entries out of 32.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.R8)]
         [Description("位置")]
         public double[] distance;	//位置
         [Description("启动速度")]
@@ -437,7 +437,7 @@ namespace PellaRo
         /// <summary>
         /// This array holds six stop positions, inlined as six elements.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6, ArraySubType = UnmanagedType.R8)]
         [Description("跟随关闭时停止位置")]
         public double[] throughfeed_off_pos;
         [Description("保留")]

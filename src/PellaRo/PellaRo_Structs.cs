@@ -1193,7 +1193,7 @@ namespace PellaRo
         /// <summary>
         /// 位置
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 3, ArraySubType = UnmanagedType.I1)]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 3, ArraySubType = UnmanagedType.R8)]
         [Description("位置")]
         public double[] value;
         /// <summary>
@@ -1223,7 +1223,7 @@ namespace PellaRo
         /// <summary>
         /// 轴列表,坐标系内轴序号
         /// </summary>
-        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]
+        [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.U4)]
         [Description("轴列表,坐标系内轴序号")]
         public uint[] axis_list;
 

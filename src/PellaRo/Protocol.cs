@@ -48,14 +48,14 @@ namespace PellaRo
         /// A by-value array of fixed length 32; allocate it with exactly 32 entries before
         /// marshaling. Only the first axis_num entries name axes.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.U4)]
         [Description("轴列表,坐标系内轴序号")]
         public uint[] axis_list;
         /// <summary>
         /// Fixed at 32 slots to match axis_list; entry i is the relative distance for the axis in
         /// axis_list[i].
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.R8)]
         [Description("位置")]
         public double[] distance;
         [Description("速度")]
@@ -391,7 +391,7 @@ namespace PellaRo
         /// <summary>
         /// Same fixed 32-entry layout as the linear config, though only two entries are used here.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.U4)]
         [Description("轴列表,坐标系内轴序号")]
         public uint[] axis_list;
         /// <summary>
@@ -497,7 +497,7 @@ namespace PellaRo
         public uint axis_num;
         [Description("0:逐行 1:渐开线")]
         public uint rect_mode;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.U4)]
         [Description("轴列表,坐标系内轴序号")]
         public uint[] axis_list;
         /// <summary>

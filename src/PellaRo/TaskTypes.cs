@@ -501,7 +501,7 @@ namespace PellaRo
         /// 开启闭环控制
         /// </summary>
         [Description("开启闭环控制")]
-        [MarshalAs(UnmanagedType.ByValArray, ArraySubType = UnmanagedType.I1, SizeConst = 32)]
+        [MarshalAs(UnmanagedType.ByValArray, ArraySubType = UnmanagedType.U4, SizeConst = 32)]
         public uint[] close_loop;
         /// <summary>
         /// fixstop转矩限制寄存器  0=0x6072 1=0x6073

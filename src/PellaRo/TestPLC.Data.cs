@@ -585,7 +585,7 @@ namespace PellaRo{
         public YKM_MotionCurveType curve_type;
         [System.ComponentModel.Description("轴数量 2或者3")]
         public uint axis_num;
-        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.I1 )]
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.U4 )]
         [System.ComponentModel.Description("轴序号列表")]
 	    public uint[] axis_list;
         [System.ComponentModel.Description("终点")]
@@ -654,7 +654,7 @@ namespace PellaRo{
         public YKM_MotionCurveType curve_type;
         [System.ComponentModel.Description("轴数量 2或者3")]
         public uint axis_num;
-        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.I1 )]
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.U4 )]
         [System.ComponentModel.Description("轴序号列表")]
 	    public uint[] axis_list;
         [System.ComponentModel.Description("终点")]
@@ -717,10 +717,10 @@ namespace PellaRo{
         /// </summary>
         [System.ComponentModel.Description("保留")]
         public uint res1;
-        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.I1 )]
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.U4 )]
         [System.ComponentModel.Description("轴序号列表")]
 	    public uint[] axis_list;
-        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.I1 )]
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.R8 )]
         [System.ComponentModel.Description("运动距离")]
 	    public double[] distance;
         /// <summary>
@@ -812,7 +812,7 @@ namespace PellaRo{
         public YKM_MotionCurveType curve_type;
         [System.ComponentModel.Description("轴数量")]
         public uint axis_num;
-        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.I1 )]
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.U4 )]
         [System.ComponentModel.Description("轴序号列表")]
 	    public uint[] axis_list;
         [System.ComponentModel.Description("插补模式指定")]
@@ -823,7 +823,7 @@ namespace PellaRo{
         public uint res1;
         [System.ComponentModel.Description("保留")]
         public uint res2;
-        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.I1 )]
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst=32, ArraySubType=System.Runtime.InteropServices.UnmanagedType.R8 )]
         [System.ComponentModel.Description("位置")]
 	    public double[] position;
         [System.ComponentModel.Description("启动速度")]

@@ -89,7 +89,7 @@ namespace PellaRo
         /// 保留
         /// </summary>
         [Description("保留")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 256, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 256, ArraySubType = UnmanagedType.U4)]
         public uint[] res1;
     }
 
@@ -180,7 +180,7 @@ namespace PellaRo
         /// 事件配置
         /// </summary>
         [Description("事件配置")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.Struct)]
         public YKM_TriggerEvent[] events;
 
         /// <summary>

@@ -19,11 +19,11 @@ namespace PellaRo
         /// <summary>
         /// The user-given start tangent is used according to start_trans_type.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3, ArraySubType = UnmanagedType.R8)]
         [Description("用户指定起始切向")]
         public Double[] start_Vector;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3, ArraySubType = UnmanagedType.R8)]
         [Description("用户指定终止切向")]
         public Double[] end_Vector;
 

@@ -30,7 +30,7 @@ namespace PellaRo
         [Description("过渡后段拐角距离")]
         public Double post_dist;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3, ArraySubType = UnmanagedType.R8)]
         [Description("POS模式插入点坐标,三维[posX,posY,posZ]")]
         public Double[] pos_position;
     };

@@ -45,7 +45,7 @@ namespace PellaRo
         /// <summary>
         /// offset_rotation must hold exactly 6 elements, X, Y, Z, A, B and C, before marshalling.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6, ArraySubType = UnmanagedType.R8)]
         [Description("偏移旋转值X|Y|Z|A|B|C")]
         public Double[] offset_rotation;
     };

@@ -19,14 +19,14 @@ namespace PellaRo
         /// Both arrays must hold exactly 6 elements; only the first nAxisCnt entries are
         /// meaningful.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6, ArraySubType = UnmanagedType.U4)]
         [Description("激活前馈轴编号(YKM_FeedForwardType = YKM_FFORWARD_AXIS 有效)")]
         public UInt32[] axis_list;
 
         /// <summary>
         /// Each weight ranges from 0 to 100 and pairs with the axis_list entry at the same index.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6, ArraySubType = UnmanagedType.R8)]
         [Description("轴前馈权重(0-100)(YKM_FeedForwardType = YKM_FFORWARD_AXIS 有效)")]
         public Double[] axis_weight;
 

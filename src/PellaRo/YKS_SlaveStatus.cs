@@ -127,14 +127,14 @@ namespace PellaRo
         /// 保留
         /// </summary>
         [Description("保留")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 9, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 9, ArraySubType = UnmanagedType.U4)]
         public uint[] res1;
 
         /// <summary>
         /// 保留
         /// </summary>
         [Description("保留")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 24, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 24, ArraySubType = UnmanagedType.R8)]
         public double[] res2;
     }
 }

@@ -286,14 +286,14 @@ namespace PellaRo
         /// 保留
         /// </summary>
         [Description("保留")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 34, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 34, ArraySubType = UnmanagedType.U4)]
         public uint[] res5;
 
         /// <summary>
         /// 保留
         /// </summary>
         [Description("保留")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.R8)]
         public double[] res2;
     }
 }

@@ -54,7 +54,7 @@ namespace PellaRo
         /// 保留
         /// </summary>
         [Description("保留")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.U4)]
         public uint[] res;
     }
 }

@@ -259,10 +259,9 @@ namespace PellaRo
         /// <summary>
         /// The default struct value leaves this array null; it must be allocated with exactly 32
         /// entries before marshalling, because ByValArray writes a fixed 32-element block into the
-        /// struct. The I1 subtype does not match the uint element, so the real element size is not
-        /// set by this attribute alone.
+        /// struct.
         /// </summary>
-        [Description("轴序号列表,全局轴序号")] [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)] public uint[] axisList;	//轴序号列表
+        [Description("轴序号列表,全局轴序号")] [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.U4)] public uint[] axisList;	//轴序号列表
         [Description("缓冲区深度 最小256，最大4096")] public uint bufferDepth;	//时间缓冲区深度
         [Description("已弃用")] public YKM_NODE node;						//已弃用
         [Description("保留")] public uint res11, res12, res13, res14, res15, res16;//扩展用参数，
@@ -298,9 +297,9 @@ namespace PellaRo
         [Description("过载比例，保留")] public double overAcc;
         [Description("过载比例，保留")] public double overJerk;
 
-        [Description("各轴的最大速度分量unit/s,未设置时取AxisProfile的配置")][MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)] public double[] max_axis_velocity;
-        [Description("各轴的最大加速度分量unit/s^2,未设置时取AxisProfile的配置")][MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]public double[] max_axis_acceleration;
-        [Description("各轴的最大变加速度分量unit/s^3,未设置时取AxisProfile的配置")][MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.I1)]public double[] max_axis_jerk;
+        [Description("各轴的最大速度分量unit/s,未设置时取AxisProfile的配置")][MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.R8)] public double[] max_axis_velocity;
+        [Description("各轴的最大加速度分量unit/s^2,未设置时取AxisProfile的配置")][MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.R8)]public double[] max_axis_acceleration;
+        [Description("各轴的最大变加速度分量unit/s^3,未设置时取AxisProfile的配置")][MarshalAs(UnmanagedType.ByValArray, SizeConst = 32, ArraySubType = UnmanagedType.R8)]public double[] max_axis_jerk;
 
 
         [Description("发生报警时，输出端口的行为 未实现")] public YKM_OUTPUT_STATE output_in_warm;

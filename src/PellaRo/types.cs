@@ -23,7 +23,7 @@ namespace PellaRo
 		/// to match before the struct is passed. Keep the reserved block even though nothing reads
 		/// it, because it holds the record size.
 		/// </summary>
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.U4)]
 		[System.ComponentModel.Description("保留")]
 		public UInt32[] res;
 	};
@@ -84,10 +84,10 @@ namespace PellaRo
 		public Double deceleration;
 		[System.ComponentModel.Description("加减速跟随:变加速度(0,DOUBLE_MAX](unit/s^3)")]
 		public Double jerk;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.U4)]
 		[System.ComponentModel.Description("保留")]
 		public UInt32[] res1;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -133,10 +133,10 @@ namespace PellaRo
 		public Double deceleration;
 		[System.ComponentModel.Description("加减速跟随:变加速度(0,DOUBLE_MAX](unit/s^3)")]
 		public Double jerk;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.U4)]
 		[System.ComponentModel.Description("保留")]
 		public UInt32[] res1;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -170,10 +170,10 @@ namespace PellaRo
 		public Double deceleration;
 		[System.ComponentModel.Description("加减速跟随:变加速度(0,DOUBLE_MAX](unit/s^3)")]
 		public Double jerk;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.U4)]
 		[System.ComponentModel.Description("保留")]
 		public UInt32[] res1;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -205,10 +205,10 @@ namespace PellaRo
 		public Double deceleration;
 		[System.ComponentModel.Description("加减速跟随:变加速度(0,DOUBLE_MAX](unit/s^3)")]
 		public Double jerk;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.U4)]
 		[System.ComponentModel.Description("保留")]
 		public UInt32[] res1;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -243,10 +243,10 @@ namespace PellaRo
 		public Double deceleration;
 		[System.ComponentModel.Description("加减速跟随:变加速度(0,DOUBLE_MAX](unit/s^3)")]
 		public Double jerk;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.U4)]
 		[System.ComponentModel.Description("保留")]
 		public UInt32[] res1;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -263,7 +263,7 @@ namespace PellaRo
 		public UInt32 axis_y;
 		[System.ComponentModel.Description("坐标转换")]
 		public YKS_GroupTransMarkConfig trans_config;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 4, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 4, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res;
 	};
@@ -283,7 +283,7 @@ namespace PellaRo
 		public UInt32 mark;
 		[System.ComponentModel.Description("保留")]
 		public UInt32 res;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -299,7 +299,7 @@ namespace PellaRo
 		public UInt32 mark;
 		[System.ComponentModel.Description("保留")]
 		public UInt32 res;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -318,7 +318,7 @@ namespace PellaRo
 		public YKE_TRIG_MODE trig_mode;
 		[System.ComponentModel.Description("标记[0,UINT32_MAX]")]
 		public UInt32 mark;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -379,10 +379,10 @@ namespace PellaRo
 		public YKE_BOOL alter_unit;
 		[System.ComponentModel.Description("保留")]
 		public UInt32 res0;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.U4)]
 		[System.ComponentModel.Description("保留")]
 		public UInt32[] res1;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res3;
 	};
@@ -409,10 +409,10 @@ namespace PellaRo
 		/// </summary>
 		[System.ComponentModel.Description("关联的急停通道号 按位定义")]
 		public UInt32 emg_mask;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.U4)]
 		[System.ComponentModel.Description("保留")]
 		public UInt32[] res1;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -450,7 +450,7 @@ namespace PellaRo
 		public Double freq_scale;
 		[System.ComponentModel.Description("跟随模式下占空比和速度的比例")]
 		public Double duty_scale;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -524,10 +524,10 @@ namespace PellaRo
 		public UInt32 plann_type;
 		[System.ComponentModel.Description("调试2")]
 		public UInt32 debug_phase;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.U4)]
 		[System.ComponentModel.Description("保留")]
 		public UInt32[] res1;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 24, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 24, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -555,7 +555,7 @@ namespace PellaRo
 		/// </summary>
 		[System.ComponentModel.Description("旋转弧度(-PI~PI)")]
 		public Double angle;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 4, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 4, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res;
 	};
@@ -575,7 +575,7 @@ namespace PellaRo
 		/// </summary>
 		[System.ComponentModel.Description("触发值")]
 		public Double trig_value;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -590,7 +590,7 @@ namespace PellaRo
 		public YKE_TRIG_MODE trig_mode;
 		[System.ComponentModel.Description("识别码[0,UINT32_MAX]")]
 		public UInt32 mark;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res;
 	};
@@ -617,7 +617,7 @@ namespace PellaRo
 		public UInt32 value;
 		[System.ComponentModel.Description("识别码[0,UINT32_MAX]")]
 		public UInt32 mark;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -639,7 +639,7 @@ namespace PellaRo
 		public UInt32 mark;
 		[System.ComponentModel.Description("保留")]
 		public UInt32 res;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};
@@ -664,7 +664,7 @@ namespace PellaRo
 		public UInt32 index;
 		[System.ComponentModel.Description("保留")]
 		public UInt32 res;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.I1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 8, ArraySubType = UnmanagedType.R8)]
 		[System.ComponentModel.Description("保留")]
 		public Double[] res2;
 	};

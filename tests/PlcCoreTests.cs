@@ -160,7 +160,8 @@ public unsafe class PlcCoreTests
     [Fact]
     public void CommonResultRoundTrip()
     {
-        var r = new CommonResult { ProjectId = 7, str = "abc", Tooltype = ToolType.FindCircle };
+        var r = new CommonResult { ProjectId = 7, str = "abc", Tooltype = ToolType.FindCircle, Report = 2.5 };
+        r.Listreport.Add("x");
         r.Circleresults.Add(new Result { innerCircleX = 1.5 });
         var back = BinarySerializer.Deserialize<CommonResult>(BinarySerializer.Serialize(r));
         Assert.Equal(7, back.ProjectId);
@@ -168,6 +169,10 @@ public unsafe class PlcCoreTests
         Assert.Equal(ToolType.FindCircle, back.Tooltype);
         Assert.Equal(1.5, back.Circleresults[0].innerCircleX);
         Assert.Equal(-9999, back.F_ROW);
+        Assert.Equal(2.5, back.Report);
+        Assert.Equal("x", back.Listreport[0]);
         Assert.Null(BinarySerializer.Deserialize<CommonResult>(new byte[] { 1, 2, 3, 4 }));
+        // A stream that names a type from outside the library is refused.
+        Assert.Null(BinarySerializer.Deserialize<object>(BinarySerializer.Serialize(new Version(1, 2))));
     }
 }

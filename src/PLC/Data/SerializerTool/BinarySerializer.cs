@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace PLC.Data.SerializerTool
@@ -32,7 +35,7 @@ namespace PLC.Data.SerializerTool
             {
                 try
                 {
-                    BinaryFormatter binaryFormatter = new BinaryFormatter();
+                    BinaryFormatter binaryFormatter = new BinaryFormatter { Binder = new AllowedTypes() };
                     return (T)binaryFormatter.Deserialize(memoryStream);
                 }
                 catch (Exception ex)
@@ -50,7 +53,7 @@ namespace PLC.Data.SerializerTool
             {
                 try
                 {
-                    BinaryFormatter binaryFormatter = new BinaryFormatter();
+                    BinaryFormatter binaryFormatter = new BinaryFormatter { Binder = new AllowedTypes() };
                     return (T)binaryFormatter.Deserialize(memoryStream);
                 }
                 catch (Exception ex)
@@ -60,7 +63,27 @@ namespace PLC.Data.SerializerTool
                 }
             }
         }
-
-
+        /// <summary>
+        /// Binds only this library's types, primitives, strings and objects, and arrays and lists of
+        /// them; a stream that names any other type is refused.
+        /// </summary>
+        private sealed class AllowedTypes : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type == null || !Allowed(type))
+                    throw new SerializationException("不允许反序列化的类型: " + typeName);
+                return type;
+            }
+            private static bool Allowed(Type type)
+            {
+                if (type.IsArray)
+                    return Allowed(type.GetElementType());
+                if (type.IsGenericType)
+                    return type.GetGenericTypeDefinition() == typeof(List<>) && type.GetGenericArguments().All(Allowed);
+                return type.IsPrimitive || type == typeof(string) || type == typeof(object) || type.Assembly == typeof(BinarySerializer).Assembly;
+            }
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using PLC;
 using PLC.Data;
 using PLC.Data.Main;
@@ -47,6 +48,14 @@ public unsafe class PlcCoreTests
         new WordClass(PLC.PLC.DTBase, PLC.PLC.DT_Type.DF)[20] = 3.5;
         Assert.Equal((ushort)0x400C, words[23]);
         Assert.Equal(3.5, new WordClass(PLC.PLC.DTBase, PLC.PLC.DT_Type.DF)[20]);
+        // Float words keep the scaled value too, and an equal value is not written again.
+        var scaled = new DoubleClass(PLC.PLC.DTBase, PLC.PLC.DT_Type.DF, 40, 2);
+        int rewrites = 0;
+        scaled.DataUpdate += (s, v) => rewrites++;
+        scaled.Value = 3.14;
+        scaled.Value = 3.14;
+        Assert.Equal(3.14, scaled.Value);
+        Assert.Equal(1, rewrites);
 
         var bits = new BitClass(PLC.PLC.DTBase);
         int changes = 0;
@@ -99,6 +108,7 @@ public unsafe class PlcCoreTests
         var p = Calculate.LineExtend(new XYZPosition { X = 0, Y = 0, Z = 0 }, new XYZPosition { X = 3, Y = 4, Z = 0 }, 5);
         Assert.Equal(6, p.X, 6);
         Assert.Equal(8, p.Y, 6);
+        Assert.Equal(Marshal.SizeOf(typeof(XYZABCPosition)), XYZABCPosition.Size);
     }
 
     [Fact]

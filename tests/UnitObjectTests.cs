@@ -98,6 +98,9 @@ public unsafe class UnitObjectTests
         data.String[Units.Stage, 0, Addrs.Text, 8, Encoding.ASCII] = "AB";
         Assert.Equal("AB", data.String[Units.Stage, 0, Addrs.Text, 8, Encoding.ASCII]);
         Assert.Equal(new XYPosition(1.5, -2), data.Struct[Units.Stage, 0, Addrs.Pos]);
+        // Index is the array offset on reads as on writes.
+        data.Bytes[Units.Stage, 0, Addrs.Text, 2, 1] = new byte[] { 0, 67, 68 };
+        Assert.Equal(new byte[] { 0, 67, 68 }, data.Bytes[Units.Stage, 0, Addrs.Text, 2, 1]);
         Assert.False(data.B[Units.Stage, 1, Addrs.Flag]);
         Assert.Equal(0, data.L[Units.Stage, 1, Addrs.Count]);
 

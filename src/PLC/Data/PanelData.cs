@@ -118,10 +118,10 @@ namespace PLC.Data
                 {
                     IntPtr BytesForRead = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
                     BytesForRead += ToInt(Addr);
-                    byte[] bytes = new byte[Length];
-                    // Index is the offset into the returned array, so any Index above zero with
-                    // Length bytes copied overruns the array and throws.
-                    Marshal.Copy(BytesForRead, bytes, Index, bytes.Length);
+                    // As in the setter, Index is the offset in the array: the Length bytes read
+                    // start at bytes[Index].
+                    byte[] bytes = new byte[Index + Length];
+                    Marshal.Copy(BytesForRead, bytes, Index, Length);
                     return bytes;
                 }
                 set

@@ -126,9 +126,8 @@ namespace PLC.Data
       get
       {
         if (PanelBase == null) return 0.7;
-        // The reset threshold here is <= 0.001, while the setter rejects only values < 0.001. So a
-        // stored value of exactly 0.001 is replaced by 0.7 on the next read.
-        if (PanelBase.Bit_Base->Thickness <= 0.001) PanelBase.Bit_Base->Thickness = 0.7;
+        // A value below 0.001, which the setter never stores, is treated as unset and replaced by 0.7.
+        if (PanelBase.Bit_Base->Thickness < 0.001) PanelBase.Bit_Base->Thickness = 0.7;
         return PanelBase.Bit_Base->Thickness;
       }
       set
@@ -610,10 +609,10 @@ namespace PLC.Data
           }
         }
         #region IC
-        // The offsets are cut to whole units before scaling, so fractions of Pos and CenPos never
-        // reach the pixel math. For example, Pos.X 10.6 and CenPos.X 5.7 give 16, not 16.3.
-        Center.X = (int)(Pos.X + CenPos.X);
-        Center.Y = (int)(Pos.Y + CenPos.Y);
+        // The offsets keep their fractions until scaling. For example, Pos.X 10.6 and CenPos.X 5.7
+        // give 16.3.
+        Center.X = (float)(Pos.X + CenPos.X);
+        Center.Y = (float)(Pos.Y + CenPos.Y);
         if (IC_Count > 0)
         {
           for (int i = 0; i < IC_Count; i++)
@@ -638,8 +637,8 @@ namespace PLC.Data
             }
           }
         }
-        Center.X = (int)(Pos.X + CenPos.X);
-        Center.Y = (int)(Pos.Y + CenPos.Y);
+        Center.X = (float)(Pos.X + CenPos.X);
+        Center.Y = (float)(Pos.Y + CenPos.Y);
         if (FPC_Count > 0)
         {
           for (int i = 0; i <= FPC_Count - 1; i++)

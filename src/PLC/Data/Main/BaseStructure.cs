@@ -1319,7 +1319,7 @@ namespace PLC.Data.Main
                 this.B = B;
                 this.C = C;
             }
-            public const int Size = 5 * 8;
+            public const int Size = 6 * 8;
             public void Init()
             {
                 X = 0;
@@ -1713,52 +1713,60 @@ namespace PLC.Data.Main
                         case PLC.DT_Type.U:
                             // The setter unboxes, so the assigned object must be boxed as exactly
                             // the DTType's type. For example, assigning a boxed int while DTType
-                            // is U throws InvalidCastException. No event is raised here.
+                            // is U throws InvalidCastException. DataUpdate fires only on a change.
                             if (Base.Bit_Base[addr].U[0] != (ushort)value)
                             {
                                 Base.Bit_Base[addr].U[0] = (ushort)value;
+                                OnDataUpdate(value);
                             }
                             break;
                         case PLC.DT_Type.S:
                             if (Base.Bit_Base[addr].S[0] != (short)value)
                             {
                                 Base.Bit_Base[addr].S[0] = (short)value;
+                                OnDataUpdate(value);
                             }
                             break;
                         case PLC.DT_Type.D:
                             if (Base.Bit_Base[addr].D != (uint)value)
                             {
                                 Base.Bit_Base[addr].D = (uint)value;
+                                OnDataUpdate(value);
                             }
                             break;
                         case PLC.DT_Type.L:
                             if (Base.Bit_Base[addr].L != (int)value)
                             {
                                 Base.Bit_Base[addr].L = (int)value;
+                                OnDataUpdate(value);
                             }
                             break;
                         case PLC.DT_Type.ULng:
                             if (Base.Bit_Base[addr].ULng != (ulong)value)
                             {
                                 Base.Bit_Base[addr].ULng = (ulong)value;
+                                OnDataUpdate(value);
                             }
                             break;
                         case PLC.DT_Type.Lng:
                             if (Base.Bit_Base[addr].Lng != (long)value)
                             {
                                 Base.Bit_Base[addr].Lng = (long)value;
+                                OnDataUpdate(value);
                             }
                             break;
                         case PLC.DT_Type.F:
                             if (Base.Bit_Base[addr].F != (float)value)
                             {
                                 Base.Bit_Base[addr].F = (float)value;
+                                OnDataUpdate(value);
                             }
                             break;
                         case PLC.DT_Type.DF:
                             if (Base.Bit_Base[addr].DF != (double)value)
                             {
                                 Base.Bit_Base[addr].DF = (double)value;
+                                OnDataUpdate(value);
                             }
                             break;
                     }
@@ -1922,19 +1930,19 @@ namespace PLC.Data.Main
                             }
                             break;
                         case PLC.DT_Type.F:
-                            var F = (float)value;
-                            // The comparison goes through the scaled getter, not the raw word.
-                            if (Value != F)
+                            var F = (float)(value * Math.Pow(10, DecimalPlaces));
+                            if (Base.Bit_Base[Addr].F != F)
                             {
                                 Base.Bit_Base[Addr].F = F;
                                 OnDataUpdate(F);
                             }
                             break;
                         case PLC.DT_Type.DF:
-                            if (Value != value)
+                            var DF = value * Math.Pow(10, DecimalPlaces);
+                            if (Base.Bit_Base[Addr].DF != DF)
                             {
-                                Base.Bit_Base[Addr].DF = value;
-                                OnDataUpdate(value);
+                                Base.Bit_Base[Addr].DF = DF;
+                                OnDataUpdate(DF);
                             }
                             break;
                     }

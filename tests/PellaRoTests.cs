@@ -39,9 +39,9 @@ public class PellaRoTests
                 if (r.ReadCompressedInteger() != (int)UnmanagedType.ByValArray) continue;
                 r.ReadCompressedInteger();
                 if (r.RemainingBytes == 0 || !width.TryGetValue((UnmanagedType)r.ReadCompressedInteger(), out int w)) continue;
-                var e = module.ResolveField(MetadataTokens.GetToken(h));
-                Assert.True(e.FieldType.GetElementType().IsPrimitive && Marshal.SizeOf(e.FieldType.GetElementType()) == w,
-                    e.DeclaringType.Name + "." + e.Name);
+                var field = module.ResolveField(MetadataTokens.GetToken(h));
+                Assert.True(field.FieldType.GetElementType().IsPrimitive && Marshal.SizeOf(field.FieldType.GetElementType()) == w,
+                    field.DeclaringType.Name + "." + field.Name);
             }
         }
     }

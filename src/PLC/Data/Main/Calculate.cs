@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using PLC;
 
 namespace PLC.Data.Main
 {
@@ -14,11 +13,8 @@ namespace PLC.Data.Main
         /// <returns></returns>
         public static double Get_Distance(Point Point1, Point Point2)
         {
-            double d;
-            // Math.Abs is redundant after Sqrt, which never returns a negative value. The integer
-            // coordinates are widened to double before squaring.
-            d = Math.Abs(Math.Sqrt(Math.Pow(Point1.X - Point2.X, 2) + Math.Pow(Point1.Y - Point2.Y, 2)));
-            return d;
+            // The integer coordinates are widened to double before squaring.
+            return Math.Sqrt(Math.Pow(Point1.X - Point2.X, 2) + Math.Pow(Point1.Y - Point2.Y, 2));
         }
         /// <summary>
         /// 计算两点间直线距离
@@ -28,9 +24,7 @@ namespace PLC.Data.Main
         /// <returns></returns>
         public static double Get_Distance(PointF Point1, PointF Point2)
         {
-            double d;
-            d = Math.Abs(Math.Sqrt(Math.Pow(Point1.X - Point2.X, 2) + Math.Pow(Point1.Y - Point2.Y, 2)));
-            return d;
+            return Math.Sqrt(Math.Pow(Point1.X - Point2.X, 2) + Math.Pow(Point1.Y - Point2.Y, 2));
         }
         /// <summary>
         /// 根据两点和半径，计算圆弧圆心坐标
@@ -1244,10 +1238,9 @@ namespace PLC.Data.Main
         /// <returns></returns>
         public static BaseStructure.XYZPosition LineExtend(BaseStructure.XYZPosition p1, BaseStructure.XYZPosition p2, double mDistance)
         {
-            // dynamic binds GetDistance at run time to the XYZPosition overload, the 3D distance.
-            // If p1 equals p2, k is 0 and the ratio below becomes infinite or NaN. No guard exists
-            // here.
-            dynamic k = GetDistance(p1, p2);
+            // GetDistance takes the XYZPosition overload, the 3D distance. If p1 equals p2, k is 0
+            // and the ratio below becomes infinite or NaN. No guard exists here.
+            double k = GetDistance(p1, p2);
             // This is the scale factor along p1→p2 measured from p1. For example, with |p1p2| = 10
             // and mDistance = 5, distance = 1.5, so the new point lies 5 units beyond p2. A
             // negative mDistance moves the point back toward p1.

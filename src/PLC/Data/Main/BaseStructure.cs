@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using MessageBox = System.Windows.Forms;
+using System.Windows.Forms;
 namespace PLC.Data.Main
 {
     /// <summary>
@@ -1523,7 +1523,7 @@ namespace PLC.Data.Main
                         // index is 0-9.
                         const int Dimension = 10;
                         if (data != default && index >= 0 && index < Dimension && subindex >= 0 && subindex < Dimension)
-                            return data[index * 10 + subindex];
+                            return data[index * Dimension + subindex];
                         else
                             throw new Exception("ArrayMem index不在数组范围内");
                     }
@@ -1538,7 +1538,7 @@ namespace PLC.Data.Main
                     {
                         const int Dimension = 10;
                         if (data != default && index >= 0 && index < Dimension && subindex >= 0 && subindex < Dimension)
-                            data[index * 10 + subindex] = value;
+                            data[index * Dimension + subindex] = value;
                         else
                             throw new Exception("ArrayMem index不在数组范围内");
                     }
@@ -1602,7 +1602,7 @@ namespace PLC.Data.Main
                     {
                         const int Dimension = 256;
                         if (data != default && index >= 0 && index < Dimension && subindex >= 0 && subindex < Dimension)
-                            return data[index * 256 + subindex];
+                            return data[index * Dimension + subindex];
                         else
                             throw new Exception("ArrayMem index不在数组范围内");
                     }
@@ -1617,7 +1617,7 @@ namespace PLC.Data.Main
                     {
                         const int Dimension = 256;
                         if (data != default && index >= 0 && index < Dimension && subindex >= 0 && subindex < Dimension)
-                            data[index * 256 + subindex] = value;
+                            data[index * Dimension + subindex] = value;
                         else
                             throw new Exception("ArrayMem index不在数组范围内");
                     }
@@ -2254,11 +2254,11 @@ namespace PLC.Data.Main
             public fixed byte CurrLogType[1000];
             public fixed byte CurrLogList[512000];
             public Boolean MessageBoxEn;
-            public MessageBox.DialogResult MessageBoxDialogResult;
-            public MessageBox.MessageBoxButtons MessageBoxButtons;
-            public MessageBox.MessageBoxIcon MessageBoxIcon;
-            public MessageBox.MessageBoxDefaultButton MessageBoxDefaultButton;
-            public MessageBox.MessageBoxOptions MessageBoxOptions;
+            public DialogResult MessageBoxDialogResult;
+            public MessageBoxButtons MessageBoxButtons;
+            public MessageBoxIcon MessageBoxIcon;
+            public MessageBoxDefaultButton MessageBoxDefaultButton;
+            public MessageBoxOptions MessageBoxOptions;
             /// <summary>
             /// Message text buffer of 128 * 16 = 2048 bytes. The caption buffer holds 128 bytes.
             /// </summary>

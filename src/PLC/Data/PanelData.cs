@@ -87,18 +87,18 @@ namespace PLC.Data
             {
                 get
                 {
-                    IntPtr strForRead = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
-                    strForRead += ToInt(Addr);
+                    IntPtr strPtr = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
+                    strPtr += ToInt(Addr);
                     byte[] chars = new byte[Length];
-                    Marshal.Copy(strForRead, chars, 0, chars.Length);
+                    Marshal.Copy(strPtr, chars, 0, chars.Length);
                     // Reads exactly Length bytes and strips every NUL, including ones in the
                     // middle of the text.
                     return Enc.GetString(chars).Replace("\0", "");
                 }
                 set
                 {
-                    IntPtr strForRead = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
-                    strForRead += ToInt(Addr);
+                    IntPtr strPtr = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
+                    strPtr += ToInt(Addr);
                     // The whole Length-byte field is always written: longer encodings are cut at
                     // Length bytes, shorter ones are padded with zeros. Cutting can split a
                     // multi-byte character.
@@ -106,7 +106,7 @@ namespace PLC.Data
                     byte[] bytes = Enc.GetBytes(value);
                     if (bytes.Length > chars.Length) Array.Copy(bytes, chars, chars.Length);
                     else Array.Copy(bytes, chars, bytes.Length);
-                    Marshal.Copy(chars, 0, strForRead, chars.Length);
+                    Marshal.Copy(chars, 0, strPtr, chars.Length);
                 }
             }
         }
@@ -116,21 +116,21 @@ namespace PLC.Data
             {
                 get
                 {
-                    IntPtr BytesForRead = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
-                    BytesForRead += ToInt(Addr);
+                    IntPtr BytesPtr = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
+                    BytesPtr += ToInt(Addr);
                     // As in the setter, Index is the offset in the array: the Length bytes read
                     // start at bytes[Index].
                     byte[] bytes = new byte[Index + Length];
-                    Marshal.Copy(BytesForRead, bytes, Index, Length);
+                    Marshal.Copy(BytesPtr, bytes, Index, Length);
                     return bytes;
                 }
                 set
                 {
-                    IntPtr BytesForRead = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
-                    BytesForRead += ToInt(Addr);
+                    IntPtr BytesPtr = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
+                    BytesPtr += ToInt(Addr);
                     // Index here is the start offset in value; value must hold at least Index +
                     // Length bytes.
-                    Marshal.Copy(value, Index, BytesForRead, Length);
+                    Marshal.Copy(value, Index, BytesPtr, Length);
                 }
             }
         }
@@ -144,19 +144,19 @@ namespace PLC.Data
             {
                 get
                 {
-                    IntPtr SturcForRead = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
-                    SturcForRead += ToInt(Addr);
+                    IntPtr StructPtr = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
+                    StructPtr += ToInt(Addr);
                     // Reads a copy of Ts laid out at DataPtr + Addr; the caller must keep Addr +
                     // sizeof(Ts) inside the panel memory.
-                    return (Ts)Marshal.PtrToStructure(SturcForRead, typeof(Ts));
+                    return (Ts)Marshal.PtrToStructure(StructPtr, typeof(Ts));
                 }
                 set
                 {
-                    IntPtr SturcForRead = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
-                    SturcForRead += ToInt(Addr);
+                    IntPtr StructPtr = new IntPtr(PLC.UnitObj[ToInt(UnitObjectNum)].Panel[PanelNum].DataPtr);
+                    StructPtr += ToInt(Addr);
                     // Passing true frees the old contents at the target as if they were a
                     // marshalled Ts before writing the new value.
-                    Marshal.StructureToPtr(value, SturcForRead, true);
+                    Marshal.StructureToPtr(value, StructPtr, true);
                 }
             }
         }

@@ -1,5 +1,4 @@
 using System;
-using static PLC.Data.Main.BaseStructure;
 using static PLC.Data.Main.BaseStructure.UnitObject_Base;
 
 namespace PLC.Data.Mem

@@ -1,5 +1,3 @@
-using System.Runtime.InteropServices;
-
 namespace PLC.Data.Mem
 {
     public class Sensor

@@ -148,8 +148,7 @@ namespace PLC.Data.Main
                     // Re-expresses this 16-bit address as an 8-bit address. Each 16-bit channel
                     // covers two 8-bit channels. For example, 2.10 gives 2 * 2 + 10 / 8 + (10 % 8)
                     // * 0.01 = 5.02.
-                    Bit8_CH Temp = new Bit8_CH(CH * 2 + No / 8 + (No % 8) * 0.01);
-                    return Temp;
+                    return new Bit8_CH(CH * 2 + No / 8 + (No % 8) * 0.01);
                 }
             }
             /// <summary>

@@ -881,8 +881,7 @@ namespace PLC.Data.Main
                     // This is a second pass. The already offset point is rotated about CenPos by
                     // the negated camera angle. CenPos defaults to the origin when the caller
                     // omits it.
-                    PLC.ResultType rs = OperationPos(Source3, CenPos, -CCD_Pos.XYC.C, ref Result);
-                    return rs;
+                    return OperationPos(Source3, CenPos, -CCD_Pos.XYC.C, ref Result);
                 default:
                     // Unknown modes pass Pos through unchanged and still report success.
                     Result = Pos;
@@ -976,8 +975,7 @@ namespace PLC.Data.Main
 
                     // This is a second pass. The offset point is rotated back about CenPos by
                     // -XYC.C. The XYC overload of the rotation is the one that fills Result.
-                    PLC.ResultType rs = OperationPos(Source3, CenPos, -CCD_Pos.XYC.C, ref Result);
-                    return rs;
+                    return OperationPos(Source3, CenPos, -CCD_Pos.XYC.C, ref Result);
                 default:
                     Result.X = Pos.X;
                     Result.Y = Pos.Y;
@@ -1088,8 +1086,7 @@ namespace PLC.Data.Main
 
                     // This is a second pass. The offset point is rotated back about CenPos by
                     // -XYC.C. Z comes through unchanged from Source3.
-                    PLC.ResultType rs = OperationPos(Source3, CenPos, -CCD_Pos.XYC.C, ref Result);
-                    return rs;
+                    return OperationPos(Source3, CenPos, -CCD_Pos.XYC.C, ref Result);
                 default:
                     Result.X = Pos.X;
                     Result.Y = Pos.Y;

@@ -1,4 +1,3 @@
-using Garretor;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 namespace PellaRo

@@ -1,15 +1,11 @@
-using System;
 using YKM_INT8 = System.SByte;
 using YKM_UINT8 = System.Byte;
 using YKM_INT16 = System.Int16;
 using YKM_UINT16 = System.UInt16;
-using YKM_INT32 = System.Int32;
 using YKM_UINT32 = System.UInt32;
-using YKM_INT64 = System.Int64;
 using YKM_UINT64 = System.UInt64;
 using YKM_FLOAT = System.Single;
 using YKM_DOUBLE = System.Double;
-using YKM_POSE3D = System.Type;
 using YKM_BOOLEAN = System.Boolean;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;

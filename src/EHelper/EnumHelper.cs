@@ -1,8 +1,5 @@
-using EHelper;
 using System;
-using System.CodeDom;
 using System.Collections.Generic;
-using System.Security.Cryptography.X509Certificates;
 
 namespace EHelper
 {

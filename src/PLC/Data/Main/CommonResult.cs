@@ -8,7 +8,6 @@ namespace PLC.Data.Main
     {
         public CommonResult()
         {          
-            Circleresults = new List<Result>();
             ProjectId=0;
             ModelNum = -9999;
             Tooltype = ToolType.None;
